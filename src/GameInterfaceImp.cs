@@ -1,0 +1,4 @@
+public class GameInterfaceImp : GameInterface {
+	public static GameInterface Instance;
+	public void SetInterface(GameInterface gi) { Instance = gi; }
+}

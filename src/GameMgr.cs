@@ -1,0 +1,4 @@
+public class GameMgr {
+	public static GameMgr Instance;
+	public GameMgr() { Instance = this; }
+}

@@ -1,0 +1,4 @@
+public class MapManager {
+	public static MapManager Instance;
+	public MapManager() { Instance = this; }
+}

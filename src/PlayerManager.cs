@@ -1,0 +1,4 @@
+public class PlayerManager {
+	public static PlayerManager Instance;
+	public PlayerManager() { Instance = this; }
+}

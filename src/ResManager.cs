@@ -1,0 +1,4 @@
+public class ResManager {
+	public static ResManager Instance;
+	public ResManager() { Instance = this; }
+}

@@ -1,0 +1,4 @@
+public class SetManager {
+	public static SetManager Instance;
+	public SetManager() { Instance = this; }
+}
